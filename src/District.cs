@@ -1,0 +1,3 @@
+namespace GALREVAN.Dictionary.Entities;
+
+public record District(int Id, string Name);

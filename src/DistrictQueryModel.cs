@@ -1,0 +1,3 @@
+namespace GALREVAN.Metadata.Models.Categories;
+
+public record DistrictQueryModel;

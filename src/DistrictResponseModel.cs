@@ -1,0 +1,3 @@
+namespace GALREVAN.Dictionary.Models;
+
+public record DistrictResponseModel(int Id, string Name);

@@ -1,0 +1,3 @@
+namespace GALREVAN.Framework.Models;
+
+public record Pagination<T>(List<T> Content);
